@@ -158,7 +158,7 @@ namespace CANFDTest
                 else
                 {
                     MessageBox.Show("设备初始化错误!");
-                    btnInit_Click(btnInit, new EventArgs());
+                    btnInit.Text = "打开设备";
                 }
             }
         }
@@ -328,7 +328,7 @@ namespace CANFDTest
 
                     for (Int32 ind = 0; ind <= res - 1; ind++)
                     {
-                        Object obj = Marshal.PtrToStructure((IntPtr)((UInt32)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
+                        Object obj = Marshal.PtrToStructure((IntPtr)((Int64)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
                         CANFD_OBJ data = (CANFD_OBJ)obj;
                         string msg = "Rec: ";
 
@@ -448,7 +448,7 @@ namespace CANFDTest
                     // The res > 0 check above keeps the unsigned res - 1 from wrapping.
                     for (Int32 ind = 0; ind <= res - 1; ind++)
                     {
-                        Object obj = Marshal.PtrToStructure((IntPtr)((UInt32)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
+                        Object obj = Marshal.PtrToStructure((IntPtr)((Int64)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
                         CANFD_OBJ data = (CANFD_OBJ)obj;
                         string msg = "Rec: ";
 

@@ -194,6 +194,13 @@ namespace ECanFD
     }
 
     /// <summary>
+    /// Bus status filled by GetCanfdBusStatus; no caller reads a member of it.
+    /// </summary>
+    public struct CANFD_STATUS
+    {
+    }
+
+    /// <summary>
     /// DATA_RATE
     /// </summary>
     public enum DATA_RATE : uint
@@ -263,6 +270,19 @@ namespace ECanFD
         public ECanFD.TIMESTAMP_TYPE can_timestamp;
         public ECanFD.CANFD_ECR_TYPE can_ecr_register;
         public ECanFD.CANFD_PSR_TYPE can_psr_register;
+    }
+
+    /// <summary>
+    /// Channel settings for InitCANFD: the nominal and data bit-rate codes, then the receive and
+    /// send modes, one byte each.
+    /// </summary>
+    public struct INIT_CONFIG
+    {
+        public byte NominalBitRateSelect;
+        public byte DataBitRateSelect;
+        public byte DataBitRate;
+        public byte CanReceMode;
+        public byte CanSendMode;
     }
 
     /// <summary>
