@@ -2,10 +2,12 @@
  * It models one USBCANFD adapter (type 6) at device index 0 whose channels CAN_0 and CAN_1 are
  * wired to one bus: a frame sent on a started channel is queued for the other channel when that
  * one is started at the same nominal bit-rate code (for a BRS frame, the same data code too).
+ * Like the driver, ReceiveFD on a started channel with nothing queued waits 5 ms.
  * Build: gcc -shared -fPIC -o stubs/libECANFDVCI.so stubs/ecanfdvci.c; Mono loads it for
  * [DllImport("ECANFDVCI.dll")] from beside the exe or from LD_LIBRARY_PATH. */
 #include <stdint.h>
 #include <string.h>
+#include <unistd.h>
 
 #define USBCANFD 6
 #define CANFD_RECEFBUFFER_MAX_NUMBER 10000
@@ -133,5 +135,7 @@ uint32_t ReceiveFD(uint32_t type, uint32_t ind, uint8_t can, CANFD_OBJ *receive,
         chans[can].head = (chans[can].head + 1) % CANFD_RECEFBUFFER_MAX_NUMBER;
         chans[can].count--;
     }
+    if (*length == 0)
+        usleep(5000);
     return STATUS_OK;
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -98,7 +99,10 @@ public class Form1Tests : IDisposable
         Get<CheckBox>("chbExtended_CAN1").Checked = true;
         Click("btnWrite_CAN1");
         Assert.Equal("Message was successfully SENT", Lines("lbxInfo_CAN1").Last());
+        var watch = Stopwatch.StartNew();
         Assert.Equal(new[] { "Rec: 00000000h  ID:000001A0h Format:FD.BRS Len:8 Data:00h01h02h03h04h05h06h07h" }, Wait("lbxRec_CAN2"));
+        // The stand-in waits 5 ms on each empty read, as the driver does: the timers must stop there.
+        Assert.InRange(watch.ElapsedMilliseconds, 0, 500);
         Assert.Empty(Lines("lbxRec_CAN1"));
         Click("btnInit");
     }
@@ -127,6 +131,29 @@ public class Form1Tests : IDisposable
         Assert.Equal("Message was successfully SENT", Lines("lbxInfo_CAN1").Last());
         Assert.Empty(Wait("lbxRec_CAN2"));
         Click("btnInit");
+    }
+
+    [Fact]
+    public void ADeviceThatCannotOpenShowsOneBoxAndStaysClosed()
+    {
+        int boxes = 0;
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+            {
+                boxes++;
+                Get<ComboBox>("CB_canindex").SelectedIndex = 0; // a second try would open index 0
+                box.Close();
+            }
+        };
+        Get<ComboBox>("CB_canindex").SelectedIndex = 1;
+        timer.Start();
+        Click("btnInit");
+        timer.Dispose();
+        Assert.Equal(1, boxes);
+        Assert.Empty(Lines("lbxInfo_CAN1"));
+        Assert.Equal("打开设备", Get<Button>("btnInit").Text);
     }
 
     [Fact]

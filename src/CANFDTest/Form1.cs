@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
+using System.Globalization;
 using System.Runtime.InteropServices; //调用C++的动态链接库时要用到 
 using ECanFD;
 namespace CANFDTest
@@ -57,8 +58,8 @@ namespace CANFDTest
         }
 
         /// <summary>
-        /// Toggles the device: when open, stops channel 0 and closes it; otherwise opens the device
-        /// by index and initialises and starts channels 0 and 1.
+        /// Toggles the device: when open, stops channels 0 and 1 and closes it; otherwise opens
+        /// the device by index and initialises and starts channels 0 and 1.
         /// </summary>
         private void btnInit_Click(object sender, EventArgs e)
         {
@@ -69,6 +70,7 @@ namespace CANFDTest
             if (mOpenUsbcanOK)
             {
                 ECANDLL.StopCANFD(6, (uint)FD_Index, 0);
+                ECANDLL.StopCANFD(6, (uint)FD_Index, 1);
                 ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
                 btnInit.Text = "打开设备";
                 mOpenUsbcanOK = false;
@@ -95,6 +97,8 @@ namespace CANFDTest
                     if (cmbBaute_CAN1.SelectedIndex < 0)
                     {
                         MessageBox.Show("波特率只能从下拉框选择!");
+                        ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
+                        btnInit.Text = "打开设备";
                         return;
                     }
 
@@ -114,18 +118,20 @@ namespace CANFDTest
                     // InitCANFD takes an array; only the first entry is filled in.
                     INIT_CONFIG[] init_array1 = { init_config1, new INIT_CONFIG() };
 
-                    ECANDLL.InitCANFD(6, (uint)FD_Index, 0, init_array1);
+                    uint err1 = ECANDLL.InitCANFD(6, (uint)FD_Index, 0, init_array1);
 
-                    ECANDLL.StartCANFD(6, (uint)FD_Index, 0);
+                    err1 |= ECANDLL.StartCANFD(6, (uint)FD_Index, 0);
 
                     gCanFD_Connect = true;
 
-                    IncludeTextMessage_CAN1("Start can1 Success");
+                    IncludeTextMessage_CAN1(err1 == 0 ? "Start can1 Success" : "Start can1 Fault");
 
 
                     if (cmbBaute_CAN2.SelectedIndex < 0)
                     {
                         MessageBox.Show("波特率只能从下拉框选择!");
+                        ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
+                        btnInit.Text = "打开设备";
                         return;
                     }
 
@@ -142,14 +148,14 @@ namespace CANFDTest
 
                     INIT_CONFIG[] init_array2 = { init_config2, new INIT_CONFIG() };
 
-                    ECANDLL.InitCANFD(6, (uint)FD_Index, 1, init_array2);
+                    uint err2 = ECANDLL.InitCANFD(6, (uint)FD_Index, 1, init_array2);
 
 
-                    ECANDLL.StartCANFD(6, (uint)FD_Index, 1);
+                    err2 |= ECANDLL.StartCANFD(6, (uint)FD_Index, 1);
 
                     gCanFD_Connect = true;
 
-                    IncludeTextMessage_CAN2("Start can2 Success");
+                    IncludeTextMessage_CAN2(err2 == 0 ? "Start can2 Success" : "Start can2 Fault");
 
                     // Set last, so the read timers, which check this flag, start polling only
                     // after both channels have been started.
@@ -240,13 +246,17 @@ namespace CANFDTest
             }
             else
             {
-                // Split on single spaces. Each token is parsed as one hex byte, for example "0A"
-                // gives 10. A token above FF throws OverflowException.
-                String[] tempStr = this.txtSendDat_s_CAN1.Text.Split(' ');
+                // Split on spaces. Each token is parsed as one hex byte, for example "0A" gives 10;
+                // a token that is not one, such as "1FF", shows a message instead.
+                String[] tempStr = this.txtSendDat_s_CAN1.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < tempStr.Length; i++)
                 {
-                    tSend[0].Data[i] = Convert.ToByte(tempStr[i], 16);
+                    if (!Byte.TryParse(tempStr[i], NumberStyles.HexNumber, null, out tSend[0].Data[i]))
+                    {
+                        MessageBox.Show("ID与数据只能是十六进制数!");
+                        return;
+                    }
                     mCount++;
                 }
             }
@@ -259,7 +269,11 @@ namespace CANFDTest
             }
 
             // Parsed as hex, for example "1A0" gives 416.
-            tSend[0].ID = Convert.ToUInt32(this.txtSendID_s_CAN1.Text, 16);
+            if (!UInt32.TryParse(this.txtSendID_s_CAN1.Text, NumberStyles.HexNumber, null, out tSend[0].ID))
+            {
+                MessageBox.Show("ID与数据只能是十六进制数!");
+                return;
+            }
             tSend[0].DataLen = mCount;
 
             if (ECANDLL.TransmitFD(6,(uint)FD_Index,0, tSend, 1)==0)//调用发送命令，执行数据发送操作
@@ -288,8 +302,8 @@ namespace CANFDTest
         }
 
         /// <summary>
-        /// Polls channel 0 up to 300 times per timer tick on the UI thread. If each idle ReceiveFD
-        /// waits 5 ms as noted below, one idle tick takes about 300 × 5 ms = 1.5 s.
+        /// Polls channel 0 up to 300 times per timer tick on the UI thread, and stops at the first
+        /// read that returns nothing, since each idle ReceiveFD waits 5 ms as noted below.
         /// </summary>
         private void ReadMessages_CAN1()
         {
@@ -401,6 +415,12 @@ namespace CANFDTest
                         readcnt += 1;
                     }
                     
+                }
+                else
+                {
+                    // Nothing waiting: stop until the next tick, so an idle bus holds the window
+                    // for one 5 ms read.
+                    break;
                 }
                 
             }
@@ -516,6 +536,10 @@ namespace CANFDTest
 
                     }
 
+                }
+                else
+                {
+                    break;
                 }
 
             }
@@ -641,11 +665,15 @@ namespace CANFDTest
             }
             else
             {
-                String[] tempStr = this.txtSendDat_s_CAN2.Text.Split(' ');
+                String[] tempStr = this.txtSendDat_s_CAN2.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < tempStr.Length; i++)
                 {
-                    tSend[0].Data[i] = Convert.ToByte(tempStr[i], 16);
+                    if (!Byte.TryParse(tempStr[i], NumberStyles.HexNumber, null, out tSend[0].Data[i]))
+                    {
+                        MessageBox.Show("ID与数据只能是十六进制数!");
+                        return;
+                    }
                     mCount++;
                 }
             }
@@ -655,7 +683,11 @@ namespace CANFDTest
                 return;
             }
 
-            tSend[0].ID = Convert.ToUInt32(this.txtSendID_s_CAN2.Text, 16);
+            if (!UInt32.TryParse(this.txtSendID_s_CAN2.Text, NumberStyles.HexNumber, null, out tSend[0].ID))
+            {
+                MessageBox.Show("ID与数据只能是十六进制数!");
+                return;
+            }
             tSend[0].DataLen = mCount;
 
             if (ECANDLL.TransmitFD(6, (uint)FD_Index, 1, tSend, 1) == 0)//调用发送命令，执行数据发送操作
@@ -683,6 +715,7 @@ namespace CANFDTest
             if (mOpenUsbcanOK)
             {
                 ECANDLL.StopCANFD(6, (uint)FD_Index, 0);
+                ECANDLL.StopCANFD(6, (uint)FD_Index, 1);
                 ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
                 btnInit.Text = "打开设备";
                 mOpenUsbcanOK = false;

@@ -123,19 +123,20 @@ namespace ECanFD
         public byte reserved;
     }
 
-    [StructLayout(LayoutKind.Explicit, Size=0x10)]
+    /// <summary>
+    /// The driver's 32-bit error counter register: each member reads its bit field, starting at
+    /// the bit given in its shift.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit, Size=4)]
     public struct CANFD_ECR_TYPE
     {
         [FieldOffset(0)]
-        public uint TEC;
-        [FieldOffset(8)]
-        public uint REC;
-        [FieldOffset(15)]
-        public uint RP;
-        [FieldOffset(0x10)]
-        public uint CEL;
-        [FieldOffset(0x18)]
-        public uint reserved;
+        private uint register;
+        public uint TEC { get { return register & 0xff; } }
+        public uint REC { get { return (register >> 8) & 0x7f; } }
+        public uint RP { get { return (register >> 15) & 1; } }
+        public uint CEL { get { return (register >> 0x10) & 0xff; } }
+        public uint reserved { get { return register >> 0x18; } }
     }
 
     public struct CANFD_OBJ
@@ -162,35 +163,28 @@ namespace ECanFD
         public byte[] Data;
     }
 
-    [StructLayout(LayoutKind.Explicit, Size=0x10)]
+    /// <summary>
+    /// The driver's 32-bit protocol status register, read bit field by bit field like
+    /// CANFD_ECR_TYPE.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit, Size=4)]
     public struct CANFD_PSR_TYPE
     {
         [FieldOffset(0)]
-        public uint LEC;
-        [FieldOffset(3)]
-        public uint ACT;
-        [FieldOffset(5)]
-        public uint EP;
-        [FieldOffset(6)]
-        public uint EW;
-        [FieldOffset(7)]
-        public uint BO;
-        [FieldOffset(8)]
-        public uint DLEC;
-        [FieldOffset(11)]
-        public uint RESI;
-        [FieldOffset(12)]
-        public uint RBRS;
-        [FieldOffset(13)]
-        public uint RFDF;
-        [FieldOffset(14)]
-        public uint PXE;
-        [FieldOffset(15)]
-        public uint reserved;
-        [FieldOffset(0x10)]
-        public uint TDCV;
-        [FieldOffset(0x17)]
-        public uint reserved2;
+        private uint register;
+        public uint LEC { get { return register & 7; } }
+        public uint ACT { get { return (register >> 3) & 3; } }
+        public uint EP { get { return (register >> 5) & 1; } }
+        public uint EW { get { return (register >> 6) & 1; } }
+        public uint BO { get { return (register >> 7) & 1; } }
+        public uint DLEC { get { return (register >> 8) & 7; } }
+        public uint RESI { get { return (register >> 11) & 1; } }
+        public uint RBRS { get { return (register >> 12) & 1; } }
+        public uint RFDF { get { return (register >> 13) & 1; } }
+        public uint PXE { get { return (register >> 14) & 1; } }
+        public uint reserved { get { return (register >> 15) & 1; } }
+        public uint TDCV { get { return (register >> 0x10) & 0x7f; } }
+        public uint reserved2 { get { return register >> 0x17; } }
     }
 
     /// <summary>
@@ -636,6 +630,6 @@ namespace ECanFD
         /// <param name="pData">相关参数的地址指针</param>
         /// <returns>操作成功返回1，不成功返回0</returns>
         [DllImport("ECANFDVCI.dll")]
-        public static extern uint SetReference(uint DeviceType, uint DeviceInd, byte CANInd, uint RefType, object pData);
+        public static extern uint SetReference(uint DeviceType, uint DeviceInd, byte CANInd, uint RefType, byte[] pData);
     }
 }
