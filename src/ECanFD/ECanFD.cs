@@ -154,7 +154,7 @@ namespace ECanFD
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=2)]
         public byte[] Reserved;
         public uint ID;
-        public ECanFD.TIMESTAMP_TYPE TimeStamp;
+        public TIMESTAMP_TYPE TimeStamp;
         /// <summary>
         /// Holds 0x40 = 64 data bytes, the CAN FD maximum payload. DataLen gives how many of them
         /// are in use.
@@ -261,9 +261,9 @@ namespace ECanFD
     /// </summary>
     public struct ERR_FRAME
     {
-        public ECanFD.TIMESTAMP_TYPE can_timestamp;
-        public ECanFD.CANFD_ECR_TYPE can_ecr_register;
-        public ECanFD.CANFD_PSR_TYPE can_psr_register;
+        public TIMESTAMP_TYPE can_timestamp;
+        public CANFD_ECR_TYPE can_ecr_register;
+        public CANFD_PSR_TYPE can_psr_register;
     }
 
     /// <summary>
@@ -466,15 +466,14 @@ namespace ECanFD
             // Builds the flag byte from bit 0 upward as FDF, Format, Type, BRS, the same layout
             // Get_CanORCanfdType reads back. Set(1, 0, 0, 1) returns 8 + 1 = 9, and Get on 9
             // returns FDF 1, Format 0, Type 0, BRS 1.
-            byte num = 0;
-            // BRS % 2 is at most 1, so the product is at most 8 and the checked cast never throws.
+            int num = 0;
             // Only the low bit of BRS is kept.
-            num = (byte) (num + checked((byte) (((byte) (BRS % 2)) * 8)));
-            num = (byte) (num + checked((byte) (((byte) (Type % 8)) * 4)));
+            num += (BRS % 2) * 8;
+            num += (Type % 8) * 4;
             // Format % 2 keeps only the low bit, so any even Format, including 2, adds nothing
             // here.
-            num = (byte) (num + checked((byte) (((byte) (Format % 2)) * 2)));
-            return (byte) (num + ((byte) (FDF % 2)));
+            num += (Format % 2) * 2;
+            return (byte) (num + (FDF % 2));
         }
 
 
