@@ -69,9 +69,9 @@ namespace CANFDTest
 
             if (mOpenUsbcanOK)
             {
-                ECANDLL.StopCANFD(6, (uint)FD_Index, 0);
-                ECANDLL.StopCANFD(6, (uint)FD_Index, 1);
-                ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
+                ECANDLL.StopCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_0);
+                ECANDLL.StopCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_1);
+                ECANDLL.CloseDeviceFD(ECANDLL.USBCANFD, (uint)FD_Index);
                 btnInit.Text = "打开设备";
                 mOpenUsbcanOK = false;
                 IncludeTextMessage_CAN1("Close Success");
@@ -87,7 +87,7 @@ namespace CANFDTest
                 FD_Index = Convert.ToInt16(CB_canindex.Text,10);
                                  
                 // A return of 0 is treated as success, the same convention used for TransmitFD.
-                if (ECANDLL.OpenDeviceFD(6,(uint)FD_Index) == 0)
+                if (ECANDLL.OpenDeviceFD(ECANDLL.USBCANFD, (uint)FD_Index) == ECANDLL.STATUS_OK)
                 {
 
 
@@ -97,7 +97,7 @@ namespace CANFDTest
                     if (cmbBaute_CAN1.SelectedIndex < 0)
                     {
                         MessageBox.Show("波特率只能从下拉框选择!");
-                        ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
+                        ECANDLL.CloseDeviceFD(ECANDLL.USBCANFD, (uint)FD_Index);
                         btnInit.Text = "打开设备";
                         return;
                     }
@@ -112,25 +112,25 @@ namespace CANFDTest
 
                     init_config1.DataBitRate = 0;
 
-                    init_config1.CanReceMode = 3;
-                    init_config1.CanSendMode = 1;
+                    init_config1.CanReceMode = (byte)RECEIVE_MODE.GLOBAL_STANDARD_AND_EXTENDED_RECEIVE;
+                    init_config1.CanSendMode = (byte)SEND_MODE.PASSIVE_SEND;
 
                     // InitCANFD takes an array; only the first entry is filled in.
                     INIT_CONFIG[] init_array1 = { init_config1, new INIT_CONFIG() };
 
-                    uint err1 = ECANDLL.InitCANFD(6, (uint)FD_Index, 0, init_array1);
+                    uint err1 = ECANDLL.InitCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_0, init_array1);
 
-                    err1 |= ECANDLL.StartCANFD(6, (uint)FD_Index, 0);
+                    err1 |= ECANDLL.StartCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_0);
 
                     gCanFD_Connect = true;
 
-                    IncludeTextMessage_CAN1(err1 == 0 ? "Start can1 Success" : "Start can1 Fault");
+                    IncludeTextMessage_CAN1(err1 == ECANDLL.STATUS_OK ? "Start can1 Success" : "Start can1 Fault");
 
 
                     if (cmbBaute_CAN2.SelectedIndex < 0)
                     {
                         MessageBox.Show("波特率只能从下拉框选择!");
-                        ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
+                        ECANDLL.CloseDeviceFD(ECANDLL.USBCANFD, (uint)FD_Index);
                         btnInit.Text = "打开设备";
                         return;
                     }
@@ -143,19 +143,19 @@ namespace CANFDTest
 
                     init_config2.DataBitRate = 0;
 
-                    init_config2.CanReceMode = 3;
-                    init_config2.CanSendMode = 1;
+                    init_config2.CanReceMode = (byte)RECEIVE_MODE.GLOBAL_STANDARD_AND_EXTENDED_RECEIVE;
+                    init_config2.CanSendMode = (byte)SEND_MODE.PASSIVE_SEND;
 
                     INIT_CONFIG[] init_array2 = { init_config2, new INIT_CONFIG() };
 
-                    uint err2 = ECANDLL.InitCANFD(6, (uint)FD_Index, 1, init_array2);
+                    uint err2 = ECANDLL.InitCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_1, init_array2);
 
 
-                    err2 |= ECANDLL.StartCANFD(6, (uint)FD_Index, 1);
+                    err2 |= ECANDLL.StartCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_1);
 
                     gCanFD_Connect = true;
 
-                    IncludeTextMessage_CAN2(err2 == 0 ? "Start can2 Success" : "Start can2 Fault");
+                    IncludeTextMessage_CAN2(err2 == ECANDLL.STATUS_OK ? "Start can2 Success" : "Start can2 Fault");
 
                     // Set last, so the read timers, which check this flag, start polling only
                     // after both channels have been started.
@@ -276,7 +276,7 @@ namespace CANFDTest
             }
             tSend[0].DataLen = mCount;
 
-            if (ECANDLL.TransmitFD(6,(uint)FD_Index,0, tSend, 1)==0)//调用发送命令，执行数据发送操作
+            if (ECANDLL.TransmitFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_0, tSend, 1) == ECANDLL.STATUS_OK)//调用发送命令，执行数据发送操作
             {
                 IncludeTextMessage_CAN1("Message was successfully SENT");
             }
@@ -334,7 +334,7 @@ namespace CANFDTest
                 // 在接线正常、没有数据的情况下，采用ReceiveFD去读取数据时，
                 // 该函数o也会等待5ms，所以在读取线程的critical section段不必加Sleep。
                 res = 10;
-                ECANDLL.ReceiveFD(6,(uint)FD_Index, 0,pt, ref res);
+                ECANDLL.ReceiveFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_0,pt, ref res);
                 // This check is required. res is unsigned, so with 0 the loop bound res - 1 would
                 // wrap to 4294967295.
                 if (res > 0)
@@ -460,7 +460,7 @@ namespace CANFDTest
                 // 在接线正常、没有数据的情况下，采用Receive去读取数据时，
                 // 该函数也会等待5ms，所以在读取线程的critical section段不必加Sleep。
                 uint res = 10;
-                ECANDLL.ReceiveFD(6, (uint)FD_Index, 1, pt, ref res);
+                ECANDLL.ReceiveFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_1, pt, ref res);
 
                 if (res > 0)
                 {
@@ -690,7 +690,7 @@ namespace CANFDTest
             }
             tSend[0].DataLen = mCount;
 
-            if (ECANDLL.TransmitFD(6, (uint)FD_Index, 1, tSend, 1) == 0)//调用发送命令，执行数据发送操作
+            if (ECANDLL.TransmitFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_1, tSend, 1) == ECANDLL.STATUS_OK)//调用发送命令，执行数据发送操作
             {
                 IncludeTextMessage_CAN2("Message was successfully SENT");
             }
@@ -714,9 +714,9 @@ namespace CANFDTest
         {
             if (mOpenUsbcanOK)
             {
-                ECANDLL.StopCANFD(6, (uint)FD_Index, 0);
-                ECANDLL.StopCANFD(6, (uint)FD_Index, 1);
-                ECANDLL.CloseDeviceFD(6, (uint)FD_Index);
+                ECANDLL.StopCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_0);
+                ECANDLL.StopCANFD(ECANDLL.USBCANFD, (uint)FD_Index, ECANDLL.CAN_1);
+                ECANDLL.CloseDeviceFD(ECANDLL.USBCANFD, (uint)FD_Index);
                 btnInit.Text = "打开设备";
                 mOpenUsbcanOK = false;
                 IncludeTextMessage_CAN1("Close Success");
