@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Threading;
 using System.Globalization;
 using System.Runtime.InteropServices; //调用C++的动态链接库时要用到 
 using ECanFD;
@@ -308,7 +307,6 @@ namespace CANFDTest
         private void ReadMessages_CAN1()
         {
 
-            System.Threading.Overlapped tOverlapped = new System.Threading.Overlapped();
 
             if (!gCanFD_Connect)
             {
@@ -318,17 +316,15 @@ namespace CANFDTest
             //读取数据帧
 
 
-            const uint Num = 100;
+            const int Num = 100;
 
             // res goes in as 10 and comes back as the number of frames read; the buffer has room
             // for 100 entries.
-            IntPtr    pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CANFD_OBJ)) * (int)Num);
+            IntPtr    pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CANFD_OBJ)) * Num);
 
-            uint res = new uint();
-            
-            int j = 0;
+            uint res;
 
-            for (; j < 300; j++)
+            for (int j = 0; j < 300; j++)
             {
                 // 每次读取数据之间的时间间隔必须设置为5ms或者5ms以上
                 // 在接线正常、没有数据的情况下，采用ReceiveFD去读取数据时，
@@ -342,8 +338,7 @@ namespace CANFDTest
 
                     for (Int32 ind = 0; ind <= res - 1; ind++)
                     {
-                        Object obj = Marshal.PtrToStructure((IntPtr)((Int64)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
-                        CANFD_OBJ data = (CANFD_OBJ)obj;
+                        CANFD_OBJ data = (CANFD_OBJ)Marshal.PtrToStructure((IntPtr)((Int64)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
                         string msg = "Rec: ";
 
                         //序号
@@ -438,7 +433,6 @@ namespace CANFDTest
         /// </summary>
         private void ReadMessages_CAN2()
         {
-            System.Threading.Overlapped tOverlapped = new System.Threading.Overlapped();
 
 
             if (!gCanFD_Connect)
@@ -450,8 +444,8 @@ namespace CANFDTest
 
             //读取数据帧
 
-            const uint Num =100;
-            IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CANFD_OBJ)) * (int)Num);
+            const int Num = 100;
+            IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CANFD_OBJ)) * Num);
 
             for (uint j = 0; j < 300; j++)
             {
@@ -468,8 +462,7 @@ namespace CANFDTest
                     // The res > 0 check above keeps the unsigned res - 1 from wrapping.
                     for (Int32 ind = 0; ind <= res - 1; ind++)
                     {
-                        Object obj = Marshal.PtrToStructure((IntPtr)((Int64)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
-                        CANFD_OBJ data = (CANFD_OBJ)obj;
+                        CANFD_OBJ data = (CANFD_OBJ)Marshal.PtrToStructure((IntPtr)((Int64)pt + ind * Marshal.SizeOf(typeof(CANFD_OBJ))), typeof(CANFD_OBJ));
                         string msg = "Rec: ";
 
                         //序号
